@@ -144,7 +144,7 @@ public class GameControllerMainMenu : MonoBehaviour
             else if (GeneralSettings.starsWonInLevel[a - 1] == 1 && Variables.isLevelUnlocked[a] == 0)
                 unlockNextLevelText[a - 1].text = LanguageManager.unlockNextLevel.Replace('3', '2');
             else if (GeneralSettings.starsWonInLevel[a - 1] == 2 && Variables.isLevelUnlocked[a] == 0)
-            { }
+                unlockNextLevelText[a - 1].text = LanguageManager.unlockNextLevel.Replace('3', '1');
             else if (GeneralSettings.starsWonInLevel[a - 1] >= 3 && Variables.isLevelUnlocked[a] == 0)
             {
                 // Sets the flag first, so this branch cannot run again for the same level on later
