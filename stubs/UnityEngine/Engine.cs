@@ -15,7 +15,7 @@ namespace UnityEngine
         static readonly List<MonoBehaviour> pendingStarts = new List<MonoBehaviour>();
 
         /// <summary>The stand-in's clock, in seconds; WaitForSeconds waits on it.</summary>
-        public static float time { get; private set; }
+        internal static float time { get; private set; }
 
         internal static void Wake(MonoBehaviour behaviour)
         {
