@@ -4,19 +4,20 @@
 public static class Enums
 {
     /// <summary>
-    /// World-one levels; each value is the level's index in the per-level arrays (0 to 8).
+    /// The level a scene script belongs to, and its _TA pair.
     /// </summary>
     public enum WorldLevels
     {
-        LEVEL_1,
-        LEVEL_2,
-        LEVEL_2_TA,
-        LEVEL_3,
-        LEVEL_3_TA,
         LEVEL_4,
         LEVEL_4_TA,
         LEVEL_5,
-        LEVEL_5_TA
+        LEVEL_5_TA,
+        LEVEL_6,
+        LEVEL_6_TA,
+        LEVEL_7,
+        LEVEL_7_TA,
+        LEVEL_8,
+        LEVEL_8_TA
     }
 
     public enum TypeOfFilesForDownload

@@ -10,10 +10,10 @@ public class Level6GameX : LevelXGameXBaseClass {
 	/// </summary>
 	protected override void Start () {
 
-		// The values assigned here are LEVEL_1 and LEVEL_2. Whatever the base class does with
+		// The values assigned here are LEVEL_6 and LEVEL_6_TA. Whatever the base class does with
 		// level and levelTA depends on exactly these two.
-		level = Enums.WorldLevels.LEVEL_1;
-		levelTA = Enums.WorldLevels.LEVEL_2;
+		level = Enums.WorldLevels.LEVEL_6;
+		levelTA = Enums.WorldLevels.LEVEL_6_TA;
 
 		// //Assigning appropriate bookmarks to dragable objects
 		gameController.hiddenObjectsInThisGame [0].GetComponent<HiddenObject> ().translatedWord = LanguageManager.giraffe;

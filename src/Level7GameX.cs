@@ -11,10 +11,10 @@ public class Level7GameX : LevelXGameXBaseClass {
 	/// </summary>
 	protected override void Start () {
 
-		// This scene uses LEVEL_2_TA as level and LEVEL_3 as levelTA. The base class receives them
+		// This scene uses LEVEL_7 as level and LEVEL_7_TA as levelTA. The base class receives them
 		// exactly as written.
-		level = Enums.WorldLevels.LEVEL_2_TA;
-		levelTA = Enums.WorldLevels.LEVEL_3;
+		level = Enums.WorldLevels.LEVEL_7;
+		levelTA = Enums.WorldLevels.LEVEL_7_TA;
 
 		// //Assigning appropriate bookmarks to dragable objects
 		gameController.hiddenObjectsInThisGame [0].GetComponent<HiddenObject> ().translatedWord = LanguageManager.deskGlobe;

@@ -11,9 +11,9 @@ public class Level8GameX : LevelXGameXBaseClass {
 	/// </summary>
 	protected override void Start () {
 		
-		// The values assigned here are LEVEL_3_TA as level and LEVEL_4 as levelTA.
-		level = Enums.WorldLevels.LEVEL_3_TA;
-		levelTA = Enums.WorldLevels.LEVEL_4;
+		// The values assigned here are LEVEL_8 as level and LEVEL_8_TA as levelTA.
+		level = Enums.WorldLevels.LEVEL_8;
+		levelTA = Enums.WorldLevels.LEVEL_8_TA;
 
 		// //Assigning appropriate bookmarks to dragable objects
 		gameController.hiddenObjectsInThisGame [0].GetComponent<HiddenObject> ().translatedWord = LanguageManager.Bluebird;

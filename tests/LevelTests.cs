@@ -59,6 +59,11 @@ public class LevelTests
         IEnumerable<string> words = names.Select(name => level == 7 && name == "Chest Jewerly Box" ? "Chest Jewelry Box" : name);
         Assert.Equal(names.Zip(words, (name, word) => name + ": " + word), PlayThrough(scene));
         Assert.Empty(scene.controller.hiddenObjectsDictionary);
+
+        // Levels 4 to 8 are registered as their own level and its _TA pair.
+        LevelXGameXBaseClass sceneScript = Object.FindObjectOfType<LevelXGameXBaseClass>();
+        if (level >= 4 && level <= 8)
+            Assert.Equal("LEVEL_" + level + " LEVEL_" + level + "_TA", sceneScript.level + " " + sceneScript.levelTA);
     }
 
     [Fact]
