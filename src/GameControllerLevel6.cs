@@ -8,7 +8,6 @@ using System.Linq;
 /// </summary>
 public class GameControllerLevel6 : GameControllerBaseClass {
 
-	static Dictionary<string, int> dt;
 	// Use this for initialization
 	protected override void Awake () {
 		// The base Awake runs first so the base class is set up before any download starts.

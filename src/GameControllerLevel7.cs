@@ -8,9 +8,6 @@ using System.Linq;
 /// </summary>
 public class GameControllerLevel7 : GameControllerBaseClass {
 
-	
-	static Dictionary<string, int> du;
-
 	// Use this for initialization
 	protected override void Awake () {
 		base.Awake ();

@@ -8,7 +8,6 @@ using System.Linq;
 /// </summary>
 public class GameControllerLevel8 : GameControllerBaseClass {
 
-	static Dictionary<string, int> dv;
 	// Use this for initialization
 	protected override void Awake () {
 		base.Awake ();

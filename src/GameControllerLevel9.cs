@@ -9,11 +9,6 @@ using System.Linq;
 public class GameControllerLevel9 : GameControllerBaseClass
 {    
     /// <summary>
-    /// Declared but not read or written anywhere in this class.
-    /// </summary>
-    static Dictionary<string, int> dw;
-
-    /// <summary>
     /// Runs base setup first, so the level state read below and any fields the base class prepares
     /// are ready before the asset check starts.
     /// </summary>
